@@ -54,6 +54,7 @@ namespace RX420
                 pages[i] = tcMain.TabPages[i];
             for (int i = tcMain.TabPages.Count - 1; i > 0; i-- )
                 tcMain.TabPages.RemoveAt(i);
+            tcMain.ControlRemoved += delegate { tcMain.SelectedTab.Show(); }; // Mono leaves the page that takes the removed one's place hidden
             step = STEPS.START;
             Serving = false;
             tTimer.Enabled = false;
