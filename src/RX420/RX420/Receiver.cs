@@ -50,6 +50,7 @@ namespace ZalnoTec
             Send(report);
         }
 
+        // The RX420 sends nothing that the tool uses: the read tells whether it is still there.
         public void Handle()
         {
             try
@@ -78,8 +79,7 @@ namespace ZalnoTec
 
         private static void Put(byte[] report, int index, float value)
         {
-            byte[] bytes = BitConverter.GetBytes(value);
-            Array.Copy(bytes, 0, report, index, 4);
+            Array.Copy(BitConverter.GetBytes(value), 0, report, index, 4);
         }
 
         private void Send(byte[] report)
