@@ -54,11 +54,7 @@ namespace USBHID
 
         public void write(byte[] report)
         {
-            StringBuilder line = new StringBuilder();
-            foreach (byte b in report)
-                line.Append(line.Length == 0 ? "" : " ").Append(b.ToString("X2"));
-            line.Append('\n');
-            byte[] bytes = Encoding.ASCII.GetBytes(line.ToString());
+            byte[] bytes = Encoding.ASCII.GetBytes(BitConverter.ToString(report).Replace('-', ' ') + "\n");
             using (FileStream device = Open(FileAccess.Write))
             {
                 device.Seek(0, SeekOrigin.End);
