@@ -73,6 +73,12 @@ namespace RX420.Tests
                 Assert.Equal("65000", Get<TextBox>(main, "tbDA1Max").Text);
                 Assert.Equal(new[] { "SET 0 13000", "SET 1 65000", "CAL 0 13000 65535", "CAL 1 13107 65000" }, Reports(receiver));
 
+                TextBox min1 = Get<TextBox>(main, "tbDA1Min");
+                min1.Text = "";
+                Get<Button>(main, "bSaveCAL").PerformClick();
+                Assert.Equal(4, Reports(receiver).Length);
+                Assert.Equal("Invalid Value", Get<ErrorProvider>(main, "epError").GetError(min1));
+
                 File.Delete(receiver);
                 Get<TrackBar>(main, "tbmACh0").Value = 1;
                 Assert.True(((Receiver)tabs.Tag).usbhid.IsClosed());

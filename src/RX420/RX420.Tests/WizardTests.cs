@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Linq;
@@ -39,17 +40,18 @@ namespace RX420.Tests
             using (Timer closer = new Timer { Interval = 100 })
             {
                 string receiver = devices.Plug();
-                string message = null;
+                List<string> messages = new List<string>();
                 closer.Tick += delegate
                 {
-                    Form info = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "INFO");
-                    if (info == null) return;
-                    message = string.Join("|", info.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(info)).OfType<string>());
-                    info.Close();
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "INFO" || f.Text == "ERROR");
+                    if (box == null) return;
+                    messages.Add(string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(box)).OfType<string>()));
+                    box.Close();
                 };
                 wizard.Shown += delegate
                 {
                     Button next = Get<Button>(wizard, "bNext");
+                    closer.Start();
                     next.PerformClick();
                     next.PerformClick();
                     Pump(() => next.Enabled);
@@ -64,12 +66,13 @@ namespace RX420.Tests
                         next.PerformClick();
                         Get<NumericUpDown>(wizard, "nudRadioNodeID").Value = node;
                         next.PerformClick();
+                        Get<TextBox>(wizard, "tbT4Celsius").Text = "abc";
+                        next.PerformClick();
                         Get<TextBox>(wizard, "tbT4Celsius").Text = node == 101 ? "15,5" : "-20";
                         next.PerformClick();
                         Get<TextBox>(wizard, "tbT20Celsius").Text = node == 101 ? "120" : "80.25";
                         next.PerformClick();
                     }
-                    closer.Start();
                     next.PerformClick();
                 };
                 Assert.Equal(DialogResult.OK, wizard.ShowDialog());
@@ -81,7 +84,9 @@ namespace RX420.Tests
                     "CFG 0 101 1 288.65 393.15", "CFG 1 65000 1 253.15 353.4",
                     "CAL 0 13200 65534", "CAL 1 13200 65534",
                 }, Reports(receiver));
-                Assert.Contains("DATA SUCCESFULLY SAVED. UNPLUG USB CABLE", message);
+                Assert.Equal(3, messages.Count);
+                Assert.Contains("INVALID TEMPERATURE", messages[0]);
+                Assert.Contains("DATA SUCCESFULLY SAVED. UNPLUG USB CABLE", messages[2]);
             }
         }
     }

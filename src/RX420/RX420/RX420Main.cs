@@ -127,6 +127,21 @@ namespace RX420
             return true;
         }
 
+        private bool CheckCAL()
+        {
+            epError.Clear();
+            ushort uVal;
+            foreach (TextBox tb in new TextBox[] { tbDA0Min, tbDA0Max, tbDA1Min, tbDA1Max })
+            {
+                if (!ushort.TryParse(tb.Text, out uVal))
+                {
+                    epError.SetError(tb, "Invalid Value");
+                    return false;
+                }
+            }
+            return true;
+        }
+
         private void bSave_Click(object sender, EventArgs e)
         {
             if (tcMain.Tag is ZalnoTec.Receiver && Check())
@@ -138,7 +153,7 @@ namespace RX420
 
         private void bSaveCAL_Click(object sender, EventArgs e)
         {
-            if (tcMain.Tag is ZalnoTec.Receiver)
+            if (tcMain.Tag is ZalnoTec.Receiver && CheckCAL())
             {
                 ushort Min = ushort.Parse(tbDA0Min.Text);
                 ushort Max = ushort.Parse(tbDA0Max.Text);

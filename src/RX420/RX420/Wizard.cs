@@ -71,6 +71,13 @@ namespace RX420
             catch (Exception) { return double.NaN; }
         }
 
+        bool IsTemperature(string t)
+        {
+            if (!double.IsNaN(ParseDouble(t))) return true;
+            MessageBox.Show("INVALID TEMPERATURE. ENTER A NUMBER IN CELSIUS", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
+        }
+
         private void bNext_Click(object sender, EventArgs e)
         {
             switch (step)
@@ -138,6 +145,7 @@ namespace RX420
                     break;
 
                 case STEPS.CH0_TEMPERATURE_4_MA:
+                    if (!IsTemperature(tbT4Celsius.Text)) return;
                     lT20Title.Text = "CHANNEL 1 20 mA TEMPERATURE";
                     tbT20Celsius.Text = "140";
                     T04 = (float)ParseDouble(tbT4Celsius.Text);
@@ -147,6 +155,7 @@ namespace RX420
                     break;
 
                 case STEPS.CH0_TEMPERATURE_20_MA:
+                    if (!IsTemperature(tbT20Celsius.Text)) return;
                     lATitle.Text = "CHANNEL 2 MILLIAMPERE CALIBRATION";
                     T020 = (float)ParseDouble(tbT20Celsius.Text);
                     pbAC1.Visible = true; pbAC0.Visible = false;
@@ -193,6 +202,7 @@ namespace RX420
                     break;
 
                 case STEPS.CH1_TEMPERATURE_4_MA:
+                    if (!IsTemperature(tbT4Celsius.Text)) return;
                     lT20Title.Text = "CHANNEL 2 20 mA TEMPERATURE";
                     tbT20Celsius.Text = "140";
                     T14 = (float)ParseDouble(tbT4Celsius.Text);
@@ -202,6 +212,7 @@ namespace RX420
                     break;
 
                 case STEPS.CH1_TEMPERATURE_20_MA:
+                    if (!IsTemperature(tbT20Celsius.Text)) return;
                     T120 = (float)ParseDouble(tbT20Celsius.Text);
                     tcMain.TabPages.Add(pages[9]);
                     tcMain.TabPages.RemoveAt(0);
