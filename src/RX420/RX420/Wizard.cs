@@ -243,16 +243,16 @@ namespace RX420
                     string[] ds = USBHID.USB_HID.getHidDevices();
                     for (int i = 0; i < ds.Length; i++)
                     {
-                        USBHID.USB_HID a = USBHID.USB_HID.getDeviceFile(ds[i]);
-                        USBHID.HIDD_ATTRIBUTES ad = a.getHidAttributes();
-                        if (ad.VendorID == 0x4D8 && ad.ProductID == 0xFDFB)
+                        USBHID.USB_HID USB = USBHID.USB_HID.getDeviceFile(ds[i]);
+                        USBHID.HIDD_ATTRIBUTES attr = USB.getHidAttributes();
+                        if (attr.VendorID == 0x4D8 && attr.ProductID == 0xFDFB)
                         {
-                            receiver = new ZalnoTec.Receiver(a);
+                            receiver = new ZalnoTec.Receiver(USB);
                             bNext.Enabled = true;
                             break;
                         }
                         else
-                            a.close();
+                            USB.close();
                     }
                 }
                 else if (receiver != null)
