@@ -63,11 +63,9 @@ namespace RX420
 
         double ParseDouble(string t)
         {
-            string o = t.Replace(",", ".");
             NumberFormatInfo nfi = new CultureInfo("en-US", false).NumberFormat;
             nfi.NumberDecimalSeparator = ".";
-            NumberStyles ns = NumberStyles.Any;
-            try { return double.Parse(o, ns, nfi); }
+            try { return double.Parse(t.Replace(",", "."), NumberStyles.Any, nfi); }
             catch (Exception) { return double.NaN; }
         }
 
