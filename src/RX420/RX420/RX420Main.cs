@@ -80,7 +80,7 @@ namespace RX420
         {
             if (!(tcMain.Tag is ZalnoTec.Receiver)) return;
             ((ZalnoTec.Receiver)tcMain.Tag).SET(0, (ushort)tbmACh0.Value);
-            tbmACh0Value.Text = ((ushort)tbmACh0.Value).ToString();
+            tbmACh0Value.Text = tbmACh0.Value.ToString();
         }
 
         private void bDA1Min_Click(object sender, EventArgs e)
@@ -97,7 +97,7 @@ namespace RX420
         {
             if (!(tcMain.Tag is ZalnoTec.Receiver)) return;
             ((ZalnoTec.Receiver)tcMain.Tag).SET(1, (ushort)tbmACh1.Value);
-            tbmACh1Value.Text = ((ushort)tbmACh1.Value).ToString();
+            tbmACh1Value.Text = tbmACh1.Value.ToString();
         }
 
         private bool Check()
